@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Sunny.UI;
+
+namespace Obsalin
+{
+    public partial class FrmEvisosComPtSetting : UIEditForm
+    {
+        private AppSession Session;
+        private bool SdhInit = false;
+        private IContainer components = null;
+        private UITabControl Tab1;
+        private TabPage TabOptions;
+        private TabPage TabFilters;
+        private UITextBox FilterUrls;
+        private UILabel LblFilterUrls;
+        private UILabel LblSecond1;
+        private UITextBox IntervalListMin;
+        private UILabel LblIntervalList;
+        private UILabel uiLabel11;
+        private UITextBox IntervalListMax;
+        private UILabel uiLabel7;
+        private UITextBox IntervalNextPageMax;
+        private UILabel LblSecond2;
+        private UITextBox IntervalNextPageMin;
+        private UILabel LblIntervalNextPage;
+        private UILabel uiLabel1;
+        private UITextBox IntervalDetailMax;
+        private UILabel LblSecond3;
+        private UITextBox IntervalDetailMin;
+        private UILabel LblIntervalDetail;
+        private UISymbolButton BtnReset;
+        private UITextBox Password;
+        private UILabel LblPassword;
+        private UITextBox Username;
+        private UILabel LblUsername;
+        private UILabel LblLogin;
+        private UILabel LblInterval;
+        private UILabel LblOptions;
+        private UICheckBox IsSaveOnlyHasPhone;
+        private UILabel FilterPhoneInitialInfo;
+        private UITextBox FilterPhoneInitial;
+        private UILabel LblPhoneFormat;
+        private UILabel LblFilterPhoneInitial;
+        private UIComboBox PhoneFormat;
+
+        public FrmEvisosComPtSetting(AppSession session)
+        {
+            InitializeComponent();
+            LblPassword.Enabled = false;
+            LblUsername.Enabled = false;
+            Username.Enabled = false;
+            Password.Enabled = false;
+            this.Session = session;
+            this.TabOptions.BackColor = this.BackColor;
+            this.TabFilters.BackColor = this.BackColor;
+            App.TranslateForms.Add(this);
+            TranslateForm();
+        }
+
+        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Session.Config.PhoneFormat = PhoneFormat.Text;
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        {
+            SetCfg(Session.Config);
+            SdhInit = true;
+            SetFilterPhoneInitial();
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            var cfg = new AppSettings();
+            SetCfg(cfg);
+        }
+
+        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+        {
+            Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            var iserLine = 0;
+            try
+            {
+                iserLine = 1;
+                Session.Config.PhoneFormat = PhoneFormat.Text;
+                Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
+
+                iserLine = 2;
+                if (IntervalListMin.Text == "") IntervalListMin.Text = "300000";
+                if (IntervalListMax.Text == "") IntervalListMax.Text = "360000";
+                if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "5000";
+                if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "15000";
+                if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "3000";
+                if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "5000";
+                if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+
+                iserLine = 3;
+                Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+                Session.Config.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Session.Config.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Session.Config.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Session.Config.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Session.Config.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Session.Config.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Config.FilterUrls = FilterUrls.Text;
+                Session.LastUpdate = DateTime.Now;
+            }
+            catch (Exception ex)
+            {
+                App.Debug($"Obsalin.EvisosComPt.FrmEvisosComPtSetting.btnOK_Click ({iserLine}): { ex.Message}", "准备保存设置");
+            }
+        }
+
+        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        public void SetCfg(AppSettings cfg)
+        {
+            Username.Text = cfg.Username;
+            Password.Text = "";
+            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
+            if (!string.IsNullOrEmpty(cfg.Password)) Password.Text = cfg.Password.DecryptRSA("");
+            IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+            IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+            FilterUrls.Text = cfg.FilterUrls;
+        }
+
+        public void TranslateForm()
+        {
+            var cfg = CT.Current;
+            this.Text = cfg.Options;
+            TabOptions.Text = cfg.Options;
+            TabFilters.Text = cfg.Filters;
+            LblLogin.Text = cfg.Login;
+            LblUsername.Text = cfg.Username;
+            LblPassword.Text = cfg.Password;
+            LblOptions.Text = cfg.Options;
+            IsSaveOnlyHasPhone.Text = cfg.IsSaveOnlyHasPhone;
+            LblInterval.Text = cfg.Interval;
+            LblIntervalList.Text = cfg.GetDetail;
+            LblIntervalNextPage.Text = cfg.NextPage;
+            LblIntervalDetail.Text = cfg.GetDetail;
+            LblSecond1.Text = cfg.Seconds;
+            LblSecond2.Text = cfg.Seconds;
+            LblSecond3.Text = cfg.Seconds;
+            LblFilterUrls.Text = cfg.FilterBlockedUrls;
+            BtnReset.Text = cfg.ResetDefault;
+        }
+        public void SetFilterPhoneInitial()
+        {
+            var text = "";
+            try
+            {
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("Μ", "");
+                Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
+                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                {
+                    var Left = PhoneFormat.Text.GetBetween("{", "}");
+                    if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                    {
+                        var fPhones = FilterPhoneInitial.Text.Split(new string[] { "Μ" }, StringSplitOptions.None);
+                        var NewText = new List<string>();
+                        foreach (var fPhone in fPhones)
+                        {
+                            NewText.Add(Left + fPhone + "Μ");
+                        }
+                        text = string.Join("˾˼˼", NewText);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                App.Debug("Error:" + ex.Message, "");
+            }
+            FilterPhoneInitialInfo.Text = text + "˽˼" + CT.Current.PhoneInitial;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
