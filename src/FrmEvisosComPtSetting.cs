@@ -112,7 +112,7 @@ namespace Obsalin
                 Session.Config.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Config.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Config.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
