@@ -104,19 +104,21 @@ namespace Obsalin
                 if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
                 iserLine = 3;
+                var intervals = new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }.Select(box => Convert.ToInt32(box.Text)).ToArray();
                 Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Config.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Config.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Config.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Config.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Config.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Config.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Config.IntervalListMin = intervals[0];
+                Session.Config.IntervalListMax = intervals[1];
+                Session.Config.IntervalNextPageMin = intervals[2];
+                Session.Config.IntervalNextPageMax = intervals[3];
+                Session.Config.IntervalDetailMin = intervals[4];
+                Session.Config.IntervalDetailMax = intervals[5];
                 Session.Config.FilterUrls = FilterUrls.Text;
                 Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 App.Debug($"Obsalin.EvisosComPt.FrmEvisosComPtSetting.btnOK_Click ({iserLine}): { ex.Message}", "准备保存设置");
+                DialogResult = DialogResult.None;
             }
         }
 

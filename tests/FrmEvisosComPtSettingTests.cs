@@ -87,7 +87,7 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void Ok_with_a_box_that_holds_no_number_logs_and_saves_nothing_from_that_box_on()
+        public void Ok_with_a_box_that_holds_no_number_logs_keeps_the_dialog_open_and_saves_no_interval()
         {
             var lastUpdate = session.LastUpdate;
             var error = new StringWriter();
@@ -99,6 +99,7 @@ namespace Obsalin.Tests
                 {
                     Type(frm, "IntervalListMin", "10", "IntervalNextPageMin", "abc", "IntervalDetailMin", "50", "FilterUrls", "a.pt");
                     Get<Button>(frm, "btnOK").PerformClick();
+                    Assert.Equal(DialogResult.None, frm.DialogResult);
                 }
             }
             finally
@@ -107,7 +108,7 @@ namespace Obsalin.Tests
             }
             var message = Assert.Throws<FormatException>(() => Convert.ToInt32("abc")).Message;
             Assert.Contains("btnOK_Click (3): " + message, error.ToString());
-            Assert.Equal(10, session.Config.IntervalListMin);
+            Assert.Equal(1, session.Config.IntervalListMin);
             Assert.Equal(1, session.Config.IntervalNextPageMin);
             Assert.Equal(1, session.Config.IntervalDetailMin);
             Assert.Equal(new AppSettings().FilterUrls, session.Config.FilterUrls);
