@@ -63,7 +63,6 @@ namespace Obsalin
 
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Session.Config.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
 
@@ -82,7 +81,6 @@ namespace Obsalin
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
         {
-            Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -171,7 +169,6 @@ namespace Obsalin
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("Μ", "");
-                Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
                     var Left = PhoneFormat.Text.GetBetween("{", "}");

@@ -116,11 +116,12 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void Reset_shows_the_values_of_new_settings()
+        public void Reset_shows_the_values_of_new_settings_and_saves_nothing_before_ok()
         {
             session.Config.IntervalNextPageMax = 77;
             session.Config.FilterPhoneInitial = "91";
             session.Config.FilterUrls = "a.pt";
+            session.Config.IsSaveOnlyHasPhone = true;
             var defaults = new AppSettings();
             using (var frm = Open())
             {
@@ -130,10 +131,12 @@ namespace Obsalin.Tests
                 Assert.Equal(defaults.FilterPhoneInitial, Get<TextBox>(frm, "FilterPhoneInitial").Text);
                 Assert.Equal(defaults.FilterUrls, Get<TextBox>(frm, "FilterUrls").Text);
             }
+            Assert.Equal("91", session.Config.FilterPhoneInitial);
+            Assert.True(session.Config.IsSaveOnlyHasPhone);
         }
 
         [Fact]
-        public void Phone_format_initial_and_save_only_with_phone_go_into_the_config_at_once()
+        public void Phone_format_initial_and_save_only_with_phone_show_in_the_preview_and_are_saved_with_ok()
         {
             using (var frm = Open())
             {
@@ -142,6 +145,7 @@ namespace Obsalin.Tests
                 Get<CheckBox>(frm, "IsSaveOnlyHasPhone").Checked = true;
                 Assert.Equal("91", Get<TextBox>(frm, "FilterPhoneInitial").Text);
                 Assert.Equal("0035191Μ" + "˽˼" + CT.Current.PhoneInitial, Get<Label>(frm, "FilterPhoneInitialInfo").Text);
+                Get<Button>(frm, "btnOK").PerformClick();
             }
             Assert.Equal("{00351}XXXXXXXXX", session.Config.PhoneFormat);
             Assert.Equal("91", session.Config.FilterPhoneInitial);
