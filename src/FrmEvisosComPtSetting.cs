@@ -93,12 +93,12 @@ namespace Obsalin
                 Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 iserLine = 2;
-                if (IntervalListMin.Text == "") IntervalListMin.Text = "300000";
-                if (IntervalListMax.Text == "") IntervalListMax.Text = "360000";
-                if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "5000";
-                if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "15000";
-                if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "3000";
-                if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "5000";
+                if (IntervalListMin.Text == "") IntervalListMin.Text = "300";
+                if (IntervalListMax.Text == "") IntervalListMax.Text = "360";
+                if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "5";
+                if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "15";
+                if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "3";
+                if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "5";
                 if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
                 iserLine = 3;

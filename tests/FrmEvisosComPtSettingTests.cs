@@ -80,9 +80,9 @@ namespace Obsalin.Tests
                 Type(frm, "IntervalListMin", "", "IntervalListMax", "", "IntervalNextPageMin", "",
                     "IntervalNextPageMax", "", "IntervalDetailMin", "", "IntervalDetailMax", "", "FilterUrls", "");
                 Get<Button>(frm, "btnOK").PerformClick();
-                Assert.Equal("360000", Get<TextBox>(frm, "IntervalListMax").Text);
+                Assert.Equal("360", Get<TextBox>(frm, "IntervalListMax").Text);
             }
-            Assert.Equal(new[] { 300000, 360000, 5000, 15000, 3000, 5000 }, Intervals(session.Config));
+            Assert.Equal(new[] { 300, 360, 5, 15, 3, 5 }, Intervals(session.Config));
             Assert.Equal("", session.Config.FilterUrls);
         }
 
