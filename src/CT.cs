@@ -14,6 +14,7 @@ namespace Obsalin
         public string Password { get; } = "Password";
         public string IsSaveOnlyHasPhone { get; } = "Save only leads that have a phone";
         public string Interval { get; } = "Interval";
+        public string GetList { get; } = "Get list";
         public string GetDetail { get; } = "Get detail";
         public string NextPage { get; } = "Next page";
         public string Seconds { get; } = "seconds";

@@ -154,7 +154,7 @@ namespace Obsalin
             LblOptions.Text = cfg.Options;
             IsSaveOnlyHasPhone.Text = cfg.IsSaveOnlyHasPhone;
             LblInterval.Text = cfg.Interval;
-            LblIntervalList.Text = cfg.GetDetail;
+            LblIntervalList.Text = cfg.GetList;
             LblIntervalNextPage.Text = cfg.NextPage;
             LblIntervalDetail.Text = cfg.GetDetail;
             LblSecond1.Text = cfg.Seconds;
