@@ -293,6 +293,7 @@ namespace Obsalin
             // 
             // btnOK
             // 
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // FrmEvisosComPtSetting

@@ -112,11 +112,11 @@ namespace Obsalin
                 Session.Config.IntervalDetailMax = intervals[5];
                 Session.Config.FilterUrls = FilterUrls.Text;
                 Session.LastUpdate = DateTime.UtcNow;
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
                 App.Debug($"Obsalin.EvisosComPt.FrmEvisosComPtSetting.btnOK_Click ({iserLine}): { ex.Message}", "准备保存设置");
-                DialogResult = DialogResult.None;
             }
         }
 

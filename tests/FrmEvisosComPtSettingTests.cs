@@ -66,6 +66,7 @@ namespace Obsalin.Tests
                 Type(frm, "IntervalListMin", "10", "IntervalListMax", "20", "IntervalNextPageMin", "30",
                     "IntervalNextPageMax", "40", "IntervalDetailMin", "50", "IntervalDetailMax", "60", "FilterUrls", "a.pt,b.pt,");
                 Get<Button>(frm, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
             Assert.Equal(new[] { 10, 20, 30, 40, 50, 60 }, Intervals(session.Config));
             Assert.Equal("a.pt,b.pt", session.Config.FilterUrls);
