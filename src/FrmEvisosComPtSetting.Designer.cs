@@ -301,7 +301,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(560, 450);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmEvisosComPtSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmEvisosComPtSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);
