@@ -85,14 +85,14 @@ namespace Obsalin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            var iserLine = 0;
+            var errorLine = 0;
             try
             {
-                iserLine = 1;
+                errorLine = 1;
                 Session.Config.PhoneFormat = PhoneFormat.Text;
                 Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
 
-                iserLine = 2;
+                errorLine = 2;
                 if (IntervalListMin.Text == "") IntervalListMin.Text = "300";
                 if (IntervalListMax.Text == "") IntervalListMax.Text = "360";
                 if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "5";
@@ -101,7 +101,7 @@ namespace Obsalin
                 if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "5";
                 if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
-                iserLine = 3;
+                errorLine = 3;
                 var intervals = new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }.Select(box => Convert.ToInt32(box.Text)).ToArray();
                 Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Config.IntervalListMin = intervals[0];
@@ -116,7 +116,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug($"Obsalin.EvisosComPt.FrmEvisosComPtSetting.btnOK_Click ({iserLine}): { ex.Message}", "准备保存设置");
+                App.Debug($"Obsalin.EvisosComPt.FrmEvisosComPtSetting.btnOK_Click ({errorLine}): { ex.Message}", "准备保存设置");
             }
         }
 
