@@ -171,16 +171,16 @@ namespace Obsalin
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("Μ", "");
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var Left = PhoneFormat.Text.GetBetween("{", "}");
+                    var prefix = PhoneFormat.Text.GetBetween("{", "}");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         var fPhones = FilterPhoneInitial.Text.Split(new string[] { "Μ" }, StringSplitOptions.None);
-                        var NewText = new List<string>();
+                        var newText = new List<string>();
                         foreach (var fPhone in fPhones)
                         {
-                            NewText.Add(Left + fPhone + "Μ");
+                            newText.Add(prefix + fPhone + "Μ");
                         }
-                        text = string.Join("˾˼˼", NewText);
+                        text = string.Join("˾˼˼", newText);
                     }
                 }
             }
