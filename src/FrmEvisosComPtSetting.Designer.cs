@@ -133,7 +133,6 @@ namespace Obsalin
             this.IsSaveOnlyHasPhone.Location = new System.Drawing.Point(20, 133);
             this.IsSaveOnlyHasPhone.Name = "IsSaveOnlyHasPhone";
             this.IsSaveOnlyHasPhone.Size = new System.Drawing.Size(400, 24);
-            this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
             // 
             // LblInterval
             // 

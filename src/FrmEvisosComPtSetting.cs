@@ -78,10 +78,6 @@ namespace Obsalin
             SetCfg(new AppSettings());
         }
 
-        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void btnOK_Click(object sender, EventArgs e)
         {
             var errorLine = 0;
